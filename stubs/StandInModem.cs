@@ -39,9 +39,11 @@ namespace ALVONEX.Stubs
         const int BatteryMillivolts = 3980;
         const short DeviceCount = 1;
 
-        // The GSM 7-bit default alphabet and the characters that take an escape septet more.
+        // The GSM 7-bit default alphabet in code order, less the escape (0x1B), and the characters that
+        // take an escape septet more, with their codes.
         const string GsmBasic = "@£$¥èéùìòÇ\nØø\rÅåΔ_ΦΓΛΩΠΨΣΘΞÆæßÉ !\"#¤%&'()*+,-./0123456789:;<=>?¡ABCDEFGHIJKLMNOPQRSTUVWXYZÄÖÑÜ§¿abcdefghijklmnopqrstuvwxyzäöñüà";
         const string GsmExtension = "\f^{}\\[~]|€";
+        static readonly int[] GsmExtensionCodes = { 0x0A, 0x14, 0x28, 0x29, 0x2F, 0x3C, 0x3D, 0x3E, 0x40, 0x65 };
         const int DefaultValidity = 167;
         static readonly int[] Rates = { 1200, 2400, 4800, 9600, 19200, 38400, 57600, 115200, 230400, 460800 };
 
@@ -213,17 +215,39 @@ namespace ALVONEX.Stubs
             return m;
         }
 
-        /// <summary>The message as an SMS-DELIVER PDU in hex, its text in UCS2.</summary>
+        /// <summary>The message as an SMS-DELIVER PDU in hex, its text in UCS2 or in GSM 7-bit, as it was sent.</summary>
         static string Pdu(Message m)
         {
             string smsCentre = SemiOctets(m.Centre.TrimStart('+')), sender = m.Sender.TrimStart('+');
             string header = m.Parts > 1 ? "050003" + (m.ConcatReference & 0xFF).ToString("X2") + m.Parts.ToString("X2") + m.Part.ToString("X2") : "";
-            string body = header + string.Concat(m.Text.Select(c => ((int) c).ToString("X4")));
+            int headerBits = header.Length * 4, septets = 0;
+            string body = header + (m.Ucs2 ? string.Concat(m.Text.Select(c => ((int) c).ToString("X4"))) : Packed(m.Text, (7 - headerBits % 7) % 7, out septets));
             return (smsCentre.Length / 2 + 1).ToString("X2") + "91" + smsCentre
                 + (0x04 | (m.Parts > 1 ? 0x40 : 0) | (m.Report ? 0x20 : 0)).ToString("X2")
                 + sender.Length.ToString("X2") + "91" + SemiOctets(sender)
-                + "0008" + SemiOctets(m.Time.ToString("yyMMddHHmmss", CultureInfo.InvariantCulture)) + "00"
-                + (body.Length / 2).ToString("X2") + body;
+                + (m.Ucs2 ? "0008" : "0000") + SemiOctets(m.Time.ToString("yyMMddHHmmss", CultureInfo.InvariantCulture)) + "00"
+                + (m.Ucs2 ? body.Length / 2 : (headerBits + 6) / 7 + septets).ToString("X2") + body;
+        }
+
+        /// <summary>A GSM text as 7-bit septets packed into octets after the fill bits; septets counts them.</summary>
+        static string Packed(string text, int fill, out int septets)
+        {
+            var octets = new StringBuilder();
+            int bits = 0, used = fill;
+            septets = 0;
+            foreach (char c in text)
+            {
+                int extension = GsmExtension.IndexOf(c), code = GsmBasic.IndexOf(c);
+                foreach (int septet in extension >= 0 ? new[] { 0x1B, GsmExtensionCodes[extension] } : new[] { code < 0x1B ? code : code + 1 })
+                {
+                    bits |= septet << used;
+                    used += 7;
+                    septets++;
+                    for (; used >= 8; used -= 8, bits >>= 8) octets.Append((bits & 0xFF).ToString("X2"));
+                }
+            }
+            if (septets > 0 && used > 0) octets.Append((bits & 0xFF).ToString("X2"));
+            return octets.ToString();
         }
 
         static string SemiOctets(string digits)

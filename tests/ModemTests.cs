@@ -164,8 +164,8 @@ namespace ALVONEX.Tests
             Assert.True(modem.Get_SMS_Space(ref free, ref total));
             Assert.Equal(new[] { 26, 30 }, new[] { free, total });
             string pdu = modem.R_PDU_SMS(1);
-            Assert.StartsWith("0791447700090000040C914477000910320008" + "6230405060", pdu);
-            Assert.EndsWith("000400480069", pdu);
+            Assert.StartsWith("0791447700090000040C914477000910320000" + "6230405060", pdu);
+            Assert.EndsWith("0002C834", pdu);
             Assert.Equal("", modem.R_Text_SMS(1, 0));
             Assert.Equal("Hi", modem.R_Text_SMS(1, 1));
             string centre = "", type = "", number = "", time = "", text = "";
@@ -178,7 +178,8 @@ namespace ALVONEX.Tests
             Assert.Equal("second", modem.R_SMS3(false, 2, ref centre, ref type, ref number, ref time, ref discharge, ref text, ref pid, ref dcs, ref vp, ref status, ref reference));
             Assert.Equal(new[] { "00", "00", "A7", "2" }, new[] { pid, dcs, vp, reference });
             Assert.StartsWith("0791447700090000440C91", modem.R_PDU_SMS(3));
-            Assert.Contains("050003030201", modem.R_PDU_SMS(3));
+            Assert.Contains("A0050003030201", modem.R_PDU_SMS(3));
+            Assert.Equal(334, modem.R_PDU_SMS(3).Length);
             Assert.Equal("1", Field(modem, 3, 12));
             Assert.True(modem.SMS_Delete(2, 0));
             Assert.Equal(3, modem.Get_SMS_NO());
@@ -187,6 +188,8 @@ namespace ALVONEX.Tests
             Assert.Equal(1, modem.Get_SMS_NO());
             Assert.True(modem.SMS_Delete(0, 4));
             Assert.Equal(0, modem.Get_SMS_NO());
+            modem.Send_Text_SMS(false, "44", "7700900123", "€");
+            Assert.EndsWith("029B32", modem.R_PDU_SMS(1));
         }
 
         [Fact]
